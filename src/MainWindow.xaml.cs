@@ -59,7 +59,7 @@ namespace Speakify
             if ((string)pronBtn.Content == "Pronounce")
             {
                 //change the content of the button
-                pronBtn.Content = (object)"Stop";
+                pronBtn.Content = "Stop";
 
                 // Check if the text area is empty
                 if (this.textBox.Text == "" || this.textBox.Text == " ")
@@ -95,7 +95,7 @@ namespace Speakify
         // change button text
         private void toggleState()
         {
-            pronBtn.Content = (object)"Pronounce";
+            pronBtn.Content = "Pronounce";
         }
 
         // Hook onto this event in order to change back to the initial state
